@@ -8,9 +8,9 @@ namespace Boy
         {
             Random rnd = new Random();
             Bot a = new Bot(53);
-            public Demon(int asd)
+            public Demon(int lavel)
             {
-                if (asd == 0)
+                if (lavel == 0)
                 {
                     a.setXp(68);
                     a.setAtaka(57);
@@ -20,7 +20,7 @@ namespace Boy
                     a.setDol(rnd.Next(20, 27));
                     a.setOpit(rnd.Next(23, 30));
                 }
-                if (asd == 1)
+                if (lavel == 1)
                 {
                     a.setXp(100);
                     a.setAtaka(80);
@@ -30,7 +30,7 @@ namespace Boy
                     a.setDol(rnd.Next(30, 35));
                     a.setOpit(rnd.Next(33, 37));
                 }
-                if (asd == 2)
+                if (lavel == 2)
                 {
                     a.setXp(3000);
                     a.setAtaka(100);
@@ -47,9 +47,9 @@ namespace Boy
         {
             Random rnd = new Random();
             Bot a = new Bot(53);
-            public DiJwol(int asd)
+            public DiJwol(int lavel)
             {
-                if (asd == 0)
+                if (lavel == 0)
                 {
                     a.setXp(62);
                     a.setAtaka(53);
@@ -59,7 +59,7 @@ namespace Boy
                     a.setDol(rnd.Next(17, 24));
                     a.setOpit(rnd.Next(16, 25));
                 }
-                if (asd == 1)
+                if (lavel == 1)
                 {
                     a.setXp(89);
                     a.setAtaka(75);
@@ -69,7 +69,7 @@ namespace Boy
                     a.setDol(rnd.Next(28, 33));
                     a.setOpit(rnd.Next(30, 35));
                 }
-                if (asd == 2)
+                if (lavel == 2)
                 {
                     a.setXp(240);
                     a.setAtaka(115);
@@ -86,9 +86,9 @@ namespace Boy
         {
             Random rnd = new Random();
             Bot a = new Bot(53);
-            public Goblin(int asd)
+            public Goblin(int lavel)
             {
-                if (asd == 0)
+                if (lavel == 0)
                 {
                     a.setXp(58);
                     a.setAtaka(41);
@@ -98,7 +98,7 @@ namespace Boy
                     a.setDol(rnd.Next(15, 19));
                     a.setOpit(rnd.Next(14, 18));
                 }
-                if (asd == 1)
+                if (lavel == 1)
                 {
                     a.setXp(83);
                     a.setAtaka(70);
@@ -108,7 +108,7 @@ namespace Boy
                     a.setDol(rnd.Next(26, 31));
                     a.setOpit(rnd.Next(28, 33));
                 }
-                if (asd == 2)
+                if (lavel == 2)
                 {
                     a.setXp(180);
                     a.setAtaka(95);
@@ -125,9 +125,9 @@ namespace Boy
         {
             Random rnd = new Random();
             Bot a = new Bot(53);
-            public Kaban(int asd)
+            public Kaban(int lavel)
             {
-                if (asd == 0)
+                if (lavel == 0)
                 {
                     a.setXp(24);
                     a.setAtaka(20);
@@ -137,7 +137,7 @@ namespace Boy
                     a.setDol(rnd.Next(5, 9));
                     a.setOpit(rnd.Next(8, 13));
                 }
-                if (asd == 1)
+                if (lavel == 1)
                 {
                     a.setXp(80);
                     a.setAtaka(69);
@@ -147,7 +147,7 @@ namespace Boy
                     a.setDol(rnd.Next(25, 30));
                     a.setOpit(rnd.Next(27, 32));
                 }
-                if (asd == 2)
+                if (lavel == 2)
                 {
                     a.setXp(116);
                     a.setAtaka(89);
@@ -164,9 +164,9 @@ namespace Boy
         {
             Random rnd = new Random();
             Bot a = new Bot(53);
-            public Woin(int asd)
+            public Woin(int lavel)
             {
-                if (asd == 0)
+                if (lavel == 0)
                 {
                     a.setXp(40);
                     a.setAtaka(33);
@@ -176,7 +176,7 @@ namespace Boy
                     a.setDol(rnd.Next(9, 14));
                     a.setOpit(rnd.Next(11, 16));
                 }
-                if (asd == 1)
+                if (lavel == 1)
                 {
                     a.setXp(76);
                     a.setAtaka(64);
@@ -186,7 +186,7 @@ namespace Boy
                     a.setDol(rnd.Next(23, 29));
                     a.setOpit(rnd.Next(25, 30));
                 }
-                if (asd == 2)
+                if (lavel == 2)
                 {
                     a.setXp(112);
                     a.setAtaka(85);
@@ -203,9 +203,9 @@ namespace Boy
         {
             Random rnd = new Random();
             Bot a = new Bot(53);
-            public Wolk(int asd)
+            public Wolk(int lavel)
             {
-                if (asd == 0)
+                if (lavel == 0)
                 {
                     a.setXp(10);
                     a.setAtaka(7);
@@ -215,7 +215,7 @@ namespace Boy
                     a.setDol(rnd.Next(5, 9));
                     a.setOpit(rnd.Next(2, 4));
                 }
-                if (asd == 1)
+                if (lavel == 1)
                 {
                     a.setXp(70);
                     a.setAtaka(60);
@@ -225,7 +225,7 @@ namespace Boy
                     a.setDol(rnd.Next(21, 28));
                     a.setOpit(rnd.Next(24, 29));
                 }
-                if (asd == 2)
+                if (lavel == 2)
                 {
                     a.setXp(107);
                     a.setAtaka(83);
