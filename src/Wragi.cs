@@ -7,38 +7,38 @@ namespace Boy
         public class Demon
         {
             Random rnd = new Random();
-            Bot a = new Bot(53);
+            Bot bot = new Bot(53);
             public Demon(int lavel)
             {
                 if (lavel == 0)
                 {
-                    a.setXp(68);
-                    a.setAtaka(57);
-                    a.setZahs(32);
-                    a.setSila(34);
-                    a.setName("Демон");
-                    a.setDol(rnd.Next(20, 27));
-                    a.setOpit(rnd.Next(23, 30));
+                    bot.setXp(68);
+                    bot.setAtaka(57);
+                    bot.setZahs(32);
+                    bot.setSila(34);
+                    bot.setName("Демон");
+                    bot.setDol(rnd.Next(20, 27));
+                    bot.setOpit(rnd.Next(23, 30));
                 }
                 if (lavel == 1)
                 {
-                    a.setXp(100);
-                    a.setAtaka(80);
-                    a.setZahs(49);
-                    a.setSila(42);
-                    a.setName("Демон");
-                    a.setDol(rnd.Next(30, 35));
-                    a.setOpit(rnd.Next(33, 37));
+                    bot.setXp(100);
+                    bot.setAtaka(80);
+                    bot.setZahs(49);
+                    bot.setSila(42);
+                    bot.setName("Демон");
+                    bot.setDol(rnd.Next(30, 35));
+                    bot.setOpit(rnd.Next(33, 37));
                 }
                 if (lavel == 2)
                 {
-                    a.setXp(3000);
-                    a.setAtaka(100);
-                    a.setZahs(1000);
-                    a.setSila(105);
-                    a.setName("Демон(босс)");
-                    a.setDol(rnd.Next(100, 300));
-                    a.setOpit(rnd.Next(100, 150));
+                    bot.setXp(3000);
+                    bot.setAtaka(100);
+                    bot.setZahs(1000);
+                    bot.setSila(105);
+                    bot.setName("Демон(босс)");
+                    bot.setDol(rnd.Next(100, 300));
+                    bot.setOpit(rnd.Next(100, 150));
                 }
             }
         }
@@ -46,38 +46,38 @@ namespace Boy
         public class DiJwol
         {
             Random rnd = new Random();
-            Bot a = new Bot(53);
+            Bot bot = new Bot(53);
             public DiJwol(int lavel)
             {
                 if (lavel == 0)
                 {
-                    a.setXp(62);
-                    a.setAtaka(53);
-                    a.setZahs(30);
-                    a.setSila(37);
-                    a.setName("Дьявол");
-                    a.setDol(rnd.Next(17, 24));
-                    a.setOpit(rnd.Next(16, 25));
+                    bot.setXp(62);
+                    bot.setAtaka(53);
+                    bot.setZahs(30);
+                    bot.setSila(37);
+                    bot.setName("Дьявол");
+                    bot.setDol(rnd.Next(17, 24));
+                    bot.setOpit(rnd.Next(16, 25));
                 }
                 if (lavel == 1)
                 {
-                    a.setXp(89);
-                    a.setAtaka(75);
-                    a.setZahs(45);
-                    a.setSila(40);
-                    a.setName("Дьявол");
-                    a.setDol(rnd.Next(28, 33));
-                    a.setOpit(rnd.Next(30, 35));
+                    bot.setXp(89);
+                    bot.setAtaka(75);
+                    bot.setZahs(45);
+                    bot.setSila(40);
+                    bot.setName("Дьявол");
+                    bot.setDol(rnd.Next(28, 33));
+                    bot.setOpit(rnd.Next(30, 35));
                 }
                 if (lavel == 2)
                 {
-                    a.setXp(240);
-                    a.setAtaka(115);
-                    a.setZahs(78);
-                    a.setSila(63);
-                    a.setName("Дьявол");
-                    a.setDol(rnd.Next(45, 53));
-                    a.setOpit(rnd.Next(50, 56));
+                    bot.setXp(240);
+                    bot.setAtaka(115);
+                    bot.setZahs(78);
+                    bot.setSila(63);
+                    bot.setName("Дьявол");
+                    bot.setDol(rnd.Next(45, 53));
+                    bot.setOpit(rnd.Next(50, 56));
                 }
             }
         }
@@ -85,38 +85,38 @@ namespace Boy
         public class Goblin
         {
             Random rnd = new Random();
-            Bot a = new Bot(53);
+            Bot bot = new Bot(53);
             public Goblin(int lavel)
             {
                 if (lavel == 0)
                 {
-                    a.setXp(58);
-                    a.setAtaka(41);
-                    a.setZahs(32);
-                    a.setSila(21);
-                    a.setName("Гоблин");
-                    a.setDol(rnd.Next(15, 19));
-                    a.setOpit(rnd.Next(14, 18));
+                    bot.setXp(58);
+                    bot.setAtaka(41);
+                    bot.setZahs(32);
+                    bot.setSila(21);
+                    bot.setName("Гоблин");
+                    bot.setDol(rnd.Next(15, 19));
+                    bot.setOpit(rnd.Next(14, 18));
                 }
                 if (lavel == 1)
                 {
-                    a.setXp(83);
-                    a.setAtaka(70);
-                    a.setZahs(43);
-                    a.setSila(39);
-                    a.setName("Гоблин");
-                    a.setDol(rnd.Next(26, 31));
-                    a.setOpit(rnd.Next(28, 33));
+                    bot.setXp(83);
+                    bot.setAtaka(70);
+                    bot.setZahs(43);
+                    bot.setSila(39);
+                    bot.setName("Гоблин");
+                    bot.setDol(rnd.Next(26, 31));
+                    bot.setOpit(rnd.Next(28, 33));
                 }
                 if (lavel == 2)
                 {
-                    a.setXp(180);
-                    a.setAtaka(95);
-                    a.setZahs(65);
-                    a.setSila(57);
-                    a.setName("Гоблин");
-                    a.setDol(rnd.Next(40, 47));
-                    a.setOpit(rnd.Next(45, 50));
+                    bot.setXp(180);
+                    bot.setAtaka(95);
+                    bot.setZahs(65);
+                    bot.setSila(57);
+                    bot.setName("Гоблин");
+                    bot.setDol(rnd.Next(40, 47));
+                    bot.setOpit(rnd.Next(45, 50));
                 }
             }
         }
@@ -124,38 +124,38 @@ namespace Boy
         public class Kaban
         {
             Random rnd = new Random();
-            Bot a = new Bot(53);
+            Bot bot = new Bot(53);
             public Kaban(int lavel)
             {
                 if (lavel == 0)
                 {
-                    a.setXp(24);
-                    a.setAtaka(20);
-                    a.setZahs(12);
-                    a.setSila(18);
-                    a.setName("Кабан");
-                    a.setDol(rnd.Next(5, 9));
-                    a.setOpit(rnd.Next(8, 13));
+                    bot.setXp(24);
+                    bot.setAtaka(20);
+                    bot.setZahs(12);
+                    bot.setSila(18);
+                    bot.setName("Кабан");
+                    bot.setDol(rnd.Next(5, 9));
+                    bot.setOpit(rnd.Next(8, 13));
                 }
                 if (lavel == 1)
                 {
-                    a.setXp(80);
-                    a.setAtaka(69);
-                    a.setZahs(40);
-                    a.setSila(36);
-                    a.setName("Кабан");
-                    a.setDol(rnd.Next(25, 30));
-                    a.setOpit(rnd.Next(27, 32));
+                    bot.setXp(80);
+                    bot.setAtaka(69);
+                    bot.setZahs(40);
+                    bot.setSila(36);
+                    bot.setName("Кабан");
+                    bot.setDol(rnd.Next(25, 30));
+                    bot.setOpit(rnd.Next(27, 32));
                 }
                 if (lavel == 2)
                 {
-                    a.setXp(116);
-                    a.setAtaka(89);
-                    a.setZahs(59);
-                    a.setSila(52);
-                    a.setName("Кабан");
-                    a.setDol(rnd.Next(37, 42));
-                    a.setOpit(rnd.Next(40, 45));
+                    bot.setXp(116);
+                    bot.setAtaka(89);
+                    bot.setZahs(59);
+                    bot.setSila(52);
+                    bot.setName("Кабан");
+                    bot.setDol(rnd.Next(37, 42));
+                    bot.setOpit(rnd.Next(40, 45));
                 }
             }
         }
@@ -163,38 +163,38 @@ namespace Boy
         public class Woin
         {
             Random rnd = new Random();
-            Bot a = new Bot(53);
+            Bot bot = new Bot(53);
             public Woin(int lavel)
             {
                 if (lavel == 0)
                 {
-                    a.setXp(40);
-                    a.setAtaka(33);
-                    a.setZahs(27);
-                    a.setSila(26);
-                    a.setName("Воин");
-                    a.setDol(rnd.Next(9, 14));
-                    a.setOpit(rnd.Next(11, 16));
+                    bot.setXp(40);
+                    bot.setAtaka(33);
+                    bot.setZahs(27);
+                    bot.setSila(26);
+                    bot.setName("Воин");
+                    bot.setDol(rnd.Next(9, 14));
+                    bot.setOpit(rnd.Next(11, 16));
                 }
                 if (lavel == 1)
                 {
-                    a.setXp(76);
-                    a.setAtaka(64);
-                    a.setZahs(37);
-                    a.setSila(35);
-                    a.setName("Воин");
-                    a.setDol(rnd.Next(23, 29));
-                    a.setOpit(rnd.Next(25, 30));
+                    bot.setXp(76);
+                    bot.setAtaka(64);
+                    bot.setZahs(37);
+                    bot.setSila(35);
+                    bot.setName("Воин");
+                    bot.setDol(rnd.Next(23, 29));
+                    bot.setOpit(rnd.Next(25, 30));
                 }
                 if (lavel == 2)
                 {
-                    a.setXp(112);
-                    a.setAtaka(85);
-                    a.setZahs(55);
-                    a.setSila(47);
-                    a.setName("Воин");
-                    a.setDol(rnd.Next(35, 40));
-                    a.setOpit(rnd.Next(37, 42));
+                    bot.setXp(112);
+                    bot.setAtaka(85);
+                    bot.setZahs(55);
+                    bot.setSila(47);
+                    bot.setName("Воин");
+                    bot.setDol(rnd.Next(35, 40));
+                    bot.setOpit(rnd.Next(37, 42));
                 }
             }
         }
@@ -202,38 +202,38 @@ namespace Boy
         public class Wolk
         {
             Random rnd = new Random();
-            Bot a = new Bot(53);
+            Bot bot = new Bot(53);
             public Wolk(int lavel)
             {
                 if (lavel == 0)
                 {
-                    a.setXp(10);
-                    a.setAtaka(7);
-                    a.setZahs(1);
-                    a.setSila(3);
-                    a.setName("Волк");
-                    a.setDol(rnd.Next(5, 9));
-                    a.setOpit(rnd.Next(2, 4));
+                    bot.setXp(10);
+                    bot.setAtaka(7);
+                    bot.setZahs(1);
+                    bot.setSila(3);
+                    bot.setName("Волк");
+                    bot.setDol(rnd.Next(5, 9));
+                    bot.setOpit(rnd.Next(2, 4));
                 }
                 if (lavel == 1)
                 {
-                    a.setXp(70);
-                    a.setAtaka(60);
-                    a.setZahs(35);
-                    a.setSila(36);
-                    a.setName("Волк");
-                    a.setDol(rnd.Next(21, 28));
-                    a.setOpit(rnd.Next(24, 29));
+                    bot.setXp(70);
+                    bot.setAtaka(60);
+                    bot.setZahs(35);
+                    bot.setSila(36);
+                    bot.setName("Волк");
+                    bot.setDol(rnd.Next(21, 28));
+                    bot.setOpit(rnd.Next(24, 29));
                 }
                 if (lavel == 2)
                 {
-                    a.setXp(107);
-                    a.setAtaka(83);
-                    a.setZahs(50);
-                    a.setSila(44);
-                    a.setName("Волк");
-                    a.setDol(rnd.Next(33,38));
-                    a.setOpit(rnd.Next(35,40));
+                    bot.setXp(107);
+                    bot.setAtaka(83);
+                    bot.setZahs(50);
+                    bot.setSila(44);
+                    bot.setName("Волк");
+                    bot.setDol(rnd.Next(33,38));
+                    bot.setOpit(rnd.Next(35,40));
                 }
             }
         }
